@@ -1,0 +1,14 @@
+using RaltaTra.Core.Enumeration;
+
+namespace RaltaTra.Simpl
+{
+    /// <summary>
+    /// Closed generic type for the program environment.
+    /// </summary>
+    public class LeaFirmwareUpdateStatusEnumElement : LeaEnumElement<FirmwareUpdateStatus>
+    {
+        public LeaFirmwareUpdateStatusEnumElement()
+        {
+        }
+    }
+}
