@@ -145,7 +145,7 @@ namespace UserModule_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0
             CHANNEL_OUTPUT_STATUS_OFFLINE_FB  .Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 52;
             // The four feedback outputs are cleared first so that at most one stays high; any
-            // element value other than 0, 2, 4 or 5 leaves all four low rather than keeping the
+            // element value other than 0, 1, 2 or 3 leaves all four low rather than keeping the
             // previous state.
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (OBJ.Value == 0))  ) ) 
                 {
@@ -156,8 +156,8 @@ namespace UserModule_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0
             else 
                 {
                 __context__.SourceCodeLine = 54;
-                // Value 2 maps to STANDBY, matching the number sent by the STANDBY set input.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (OBJ.Value == 2))  ) ) 
+                // Value 1 maps to STANDBY, matching the number sent by the STANDBY set input.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (OBJ.Value == 1))  ) ) 
                     {
                     __context__.SourceCodeLine = 55;
                     CHANNEL_OUTPUT_STATUS_STANDBY_FB  .Value = (ushort) ( 1 ) ; 
@@ -166,8 +166,8 @@ namespace UserModule_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0
                 else 
                     {
                     __context__.SourceCodeLine = 56;
-                    // Value 4 maps to FAULTED, matching the number sent by the FAULTED set input.
-                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt (OBJ.Value == 4))  ) ) 
+                    // Value 2 maps to FAULTED, matching the number sent by the FAULTED set input.
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt (OBJ.Value == 2))  ) ) 
                         {
                         __context__.SourceCodeLine = 57;
                         CHANNEL_OUTPUT_STATUS_FAULTED_FB  .Value = (ushort) ( 1 ) ; 
@@ -176,9 +176,9 @@ namespace UserModule_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0
                     else 
                         {
                         __context__.SourceCodeLine = 58;
-                        // Value 5 maps to OFFLINE, matching the number sent by the OFFLINE set
+                        // Value 3 maps to OFFLINE, matching the number sent by the OFFLINE set
                         // input.
-                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (OBJ.Value == 5))  ) ) 
+                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (OBJ.Value == 3))  ) ) 
                             {
                             __context__.SourceCodeLine = 59;
                             CHANNEL_OUTPUT_STATUS_OFFLINE_FB  .Value = (ushort) ( 1 ) ; 
@@ -326,7 +326,7 @@ object SET_CHANNEL_OUTPUT_STATUS_OK_OnPush_5 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_EVENT_PARAMS__);
         
         __context__.SourceCodeLine = 83;
-        // The numbers sent by the four set inputs (0, 2, 4, 5) must stay equal to the ones tested
+        // The numbers sent by the four set inputs (0, 1, 2, 3) must stay equal to the ones tested
         // in VALUEUPDATEDHANDLER, or a set status will come back as no feedback at all.
         OBJ.SetValue ( (ushort)( 0 )) ; 
         
@@ -346,7 +346,7 @@ object SET_CHANNEL_OUTPUT_STATUS_STANDBY_OnPush_6 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_EVENT_PARAMS__);
         
         __context__.SourceCodeLine = 84;
-        OBJ.SetValue ( (ushort)( 2 )) ; 
+        OBJ.SetValue ( (ushort)( 1 )) ; 
         
         
     }
@@ -364,7 +364,7 @@ object SET_CHANNEL_OUTPUT_STATUS_FAULTED_OnPush_7 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_EVENT_PARAMS__);
         
         __context__.SourceCodeLine = 85;
-        OBJ.SetValue ( (ushort)( 4 )) ; 
+        OBJ.SetValue ( (ushort)( 2 )) ; 
         
         
     }
@@ -382,7 +382,7 @@ object SET_CHANNEL_OUTPUT_STATUS_OFFLINE_OnPush_8 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_EVENT_PARAMS__);
         
         __context__.SourceCodeLine = 86;
-        OBJ.SetValue ( (ushort)( 5 )) ; 
+        OBJ.SetValue ( (ushort)( 3 )) ; 
         
         
     }

@@ -4,15 +4,8 @@ using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
 using Amib.Threading;
 using Amib.Threading.Internal;
-using RaltaTra.Core.Elements.Constants;
-using RaltaTra.Core.Elements.Constants.Maps;
-using RaltaTra.Core.Elements.Models;
-using RaltaTra.Core.Elements.Models.Abstractions;
 using RaltaTra.Core.Elements.Types;
-using RaltaTra.Core.Encoding;
 using RaltaTra.Core.Enumeration;
-using RaltaTra.Simpl.ValueAddModules;
-using RaltaTra.Simpl.Extensions;
 using RaltaTra.Simpl;
 
 

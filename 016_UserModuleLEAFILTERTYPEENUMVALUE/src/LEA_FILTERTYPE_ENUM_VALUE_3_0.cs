@@ -1,17 +1,7 @@
 using System;
 using Crestron.SimplSharp;                          	// For Basic SIMPL# Classes
-using Crestron.SimplSharpPro;                       	// For Basic SIMPL#Pro classes
-using Crestron.SimplSharpPro.CrestronThread;        	// For Threading
-using Crestron.SimplSharpPro.Diagnostics;		    	// For System Monitor Access
-using Crestron.SimplSharpPro.DeviceSupport;         	// For Generic Device Support
-using Crestron.SimplSharpPro.DM;
-using Crestron.SimplSharpPro.DM.Cards;
-using Crestron.SimplSharpPro.Keypads;
-using Crestron.SimplSharpPro.DM.Streaming;
-using Crestron.SimplSharpPro.Lighting;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using RaltaTra.Core.Communication;
 using RaltaTra.Core.Enumeration;
 using RaltaTra.Core.Elements.Types;
 using RaltaTra.Simpl;

@@ -14,8 +14,8 @@ namespace RaltaTra.Core.Values
         public override string GetString()
         {
             // Whole-number steps format with no decimals, otherwise with one. MultipleOf 1 sends 3
-            // as "3", and MultipleOf 0.5 sends 2.5 as "2.5". Values from CreateVariable have
-            // MultipleOf 0, so they always format with no decimals.
+            // as "3", and MultipleOf 0.5 sends 2.5 as "2.5". A value without a MultipleOf formats
+            // with no decimals, so FloatElement gives the values it sends its own MultipleOf.
             return Value.ToString(MultipleOf % 1 < 0.001f ? "F0" : "F1");
         }
 

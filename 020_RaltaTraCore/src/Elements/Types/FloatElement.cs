@@ -21,8 +21,9 @@ namespace RaltaTra.Core.Elements.Types
         
         public void SetValue(float value)
         {
-            // Min and Max are not applied here. The number is sent as given.
-            SetValue(FloatValue.CreateVariable(value));
+            // Min and Max are not applied here. The number is sent as given, with this element's
+            // MultipleOf so that a half step keeps its decimal.
+            SetValue(new FloatValue { Value = value, MultipleOf = ((FloatValue)Value).MultipleOf });
         }
     }
 }

@@ -1,0 +1,17 @@
+using System;
+
+namespace RaltaTra.Common.Diagnostics
+{
+    /// <summary>
+    /// The kinds of message, as the bits that the debug controller module builds.
+    /// </summary>
+    [Flags]
+    public enum DebugLevel
+    {
+        None = 0,
+        Info = 1,
+        Warning = 2,
+        Error = 4,
+        Exception = 8
+    }
+}
