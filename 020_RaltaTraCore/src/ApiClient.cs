@@ -126,7 +126,11 @@ namespace RaltaTra.Core
                 }
                 catch (Exception e)
                 {
-                    AppDebug.WriteError(null, "Connection to {0}:{1}: {2}", hostname, ControlPort, e.Message);
+                    // A connection that Initialize dropped on purpose is not an error.
+                    if (IsCurrent(generation))
+                    {
+                        AppDebug.WriteError(null, "Connection to {0}:{1}: {2}", hostname, ControlPort, e.Message);
+                    }
                 }
 
                 bool lost;

@@ -42,7 +42,8 @@ namespace Amplifier
         {
             _listener = new TcpListener(address, port);
             _listener.Start();
-            var thread = new Thread(Accept);
+            var listener = _listener;
+            var thread = new Thread(() => Accept(listener));
             thread.IsBackground = true;
             thread.Start();
         }
@@ -129,13 +130,13 @@ namespace Amplifier
             }
         }
 
-        private void Accept()
+        private void Accept(TcpListener listener)
         {
             try
             {
                 while (true)
                 {
-                    var client = _listener.AcceptTcpClient();
+                    var client = listener.AcceptTcpClient();
                     lock (_lock)
                     {
                         _clients.Add(client);
@@ -145,7 +146,7 @@ namespace Amplifier
                     thread.Start();
                 }
             }
-            catch (SocketException)
+            catch (Exception e) when (e is SocketException || e is InvalidOperationException)
             {
                 // The listener was stopped.
             }
@@ -153,13 +154,14 @@ namespace Amplifier
 
         private void Serve(TcpClient client)
         {
-            var writer = new StreamWriter(client.GetStream(), new UTF8Encoding(false)) { NewLine = "\n", AutoFlush = true };
-            lock (_lock)
-            {
-                _subscriptions[writer] = new HashSet<string>();
-            }
+            StreamWriter writer = null;
             try
             {
+                writer = new StreamWriter(client.GetStream(), new UTF8Encoding(false)) { NewLine = "\n", AutoFlush = true };
+                lock (_lock)
+                {
+                    _subscriptions[writer] = new HashSet<string>();
+                }
                 var reader = new StreamReader(client.GetStream(), Encoding.UTF8);
                 string line;
                 while ((line = reader.ReadLine()) != null)
@@ -172,13 +174,16 @@ namespace Amplifier
                     Handle(writer, line);
                 }
             }
-            catch (IOException)
+            catch (Exception e) when (e is IOException || e is ObjectDisposedException)
             {
                 // The connection was closed.
             }
             lock (_lock)
             {
-                _subscriptions.Remove(writer);
+                if (writer != null)
+                {
+                    _subscriptions.Remove(writer);
+                }
                 _clients.Remove(client);
             }
             client.Dispose();

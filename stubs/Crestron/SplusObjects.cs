@@ -22,6 +22,7 @@ namespace Crestron.Logos.SplusObjects
     public abstract class SplusObject
     {
         private static readonly ManualResetEvent _initializationComplete = new ManualResetEvent(false);
+        private readonly ManualResetEvent _functionMainWaiting = new ManualResetEvent(false);
 
         protected readonly Dictionary<uint, DigitalInput> m_DigitalInputList = new Dictionary<uint, DigitalInput>();
         protected readonly Dictionary<uint, DigitalOutput> m_DigitalOutputList = new Dictionary<uint, DigitalOutput>();
@@ -76,8 +77,31 @@ namespace Crestron.Logos.SplusObjects
             return obj;
         }
 
+        /// <summary>
+        /// Runs FunctionMain on a thread of its own and returns once it waits for the start-up to
+        /// complete, or ends, so that its handlers are in place before any input event.
+        /// </summary>
+        public void StartFunctionMain()
+        {
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    FunctionMain(null);
+                }
+                finally
+                {
+                    _functionMainWaiting.Set();
+                }
+            });
+            thread.IsBackground = true;
+            thread.Start();
+            _functionMainWaiting.WaitOne();
+        }
+
         protected void WaitForInitializationComplete()
         {
+            _functionMainWaiting.Set();
             _initializationComplete.WaitOne();
         }
 

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using RaltaTra.Common;
+using RaltaTra.Core;
+using RaltaTra.Core.Elements;
+using RaltaTra.Core.Elements.Types;
+using RaltaTra.Core.Enumeration;
+using RaltaTra.Core.Values;
+using RaltaTra.Simpl;
+using Xunit;
+
+namespace RaltaTra.Tests
+{
+    /// <summary>
+    /// The rules and error paths that the jobs rest on.
+    /// </summary>
+    public class RuleTests
+    {
+        [Fact]
+        public void WireTexts_RoundTripAndAnUnknownTextUpdatesNothing()
+        {
+            Assert.Equal("GET", ProtocolCommand.Get.GetAttributeValue());
+            Assert.Equal("Analog 1+2", PrimaryInput.Analog1And2.GetAttributeValue());
+            Assert.Equal(PrimaryInput.Analog1And2, "Analog 1+2".GetEnumMember<PrimaryInput>());
+            Assert.Equal(EqBandType.HighPassShelf12dBPerOctive, "HP Shelf 12dB/oct".GetEnumMember<EqBandType>());
+            Assert.Equal(FilterType.LinkwitzRiley24dBPerOctive, "Linkwitz-Riley 24dB/oct".GetEnumMember<FilterType>());
+            Assert.Equal(OutputPortMode.ConstantLoad, "Constant+Load".GetEnumMember<OutputPortMode>());
+            Assert.Equal(FirmwareUpdateStatus.Finished8Channel, "Finished8ch".GetEnumMember<FirmwareUpdateStatus>());
+            Assert.Equal(FirmwareUpdateStatus.Finished, "Finished".GetEnumMember<FirmwareUpdateStatus>());
+
+            var value = new EnumValue<ChannelMode> { Value = ChannelMode.Override };
+            var updates = 0;
+            value.Updated += (sender, args) => updates++;
+            Assert.Throws<ArgumentException>(() => value.UpdateValue("\"Standby\""));
+            Assert.Equal(ChannelMode.Override, value.Value);
+            Assert.Equal(0, updates);
+        }
+
+        [Fact]
+        public void Values_TakeTheirWireFormsAndLoseTheQuotesOfReplies()
+        {
+            Assert.Equal("\"true\"", BoolValue.CreateVariable(true).GetString());
+            Assert.Equal("\"Main Hall\"", StringValue.CreateVariable("Main Hall").GetString());
+            Assert.Equal("Lobby", StringValue.CreateVariable("Lobby").GetString());
+            Assert.Equal("\"Low Signal\"", new EnumValue<ChannelLoadStatus> { Value = ChannelLoadStatus.LowSignal }.GetString());
+            Assert.Equal("3", new FloatValue { Value = 3, MultipleOf = 1 }.GetString());
+            Assert.Equal("2.5", new FloatValue { Value = 2.5f, MultipleOf = 0.5f }.GetString());
+
+            var text = new StringValue();
+            text.UpdateValue("\"Main Hall\"");
+            Assert.Equal("Main Hall", text.Value);
+            var flag = new BoolValue();
+            flag.UpdateValue("\"true\"");
+            Assert.True(flag.Value);
+            var status = new EnumValue<ChannelLoadStatus>();
+            status.UpdateValue("\"Low Signal\"");
+            Assert.Equal(ChannelLoadStatus.LowSignal, status.Value);
+        }
+
+        [Fact]
+        public void NumbersOutsideTheirRange_AreRejected()
+        {
+            Assert.Throws<ArgumentException>(() => EnumConverter.ToEnum<ChannelOutputStatus>(4));
+            Assert.Throws<ArgumentException>(() => ApiClientManager.Initialize(0, "127.0.0.1"));
+            Assert.Throws<ArgumentException>(() => ApiClientManager.Initialize(129, "127.0.0.1"));
+        }
+
+        [Fact]
+        public void ApiClient_SkipsRepliesItCannotUseAndReadsOn()
+        {
+            var address = Rig.AddressOf(Rig.NextIndex());
+            var listener = new TcpListener(address, ApiClient.ControlPort);
+            listener.Start();
+            var client = new ApiClient();
+            var element = ElementFactory.CreateFromEndpoint<BoolElement>(client, "/amp/channels/8/output/mute");
+            var updates = new List<bool>();
+            element.Value.Updated += (sender, args) => Rig.Add(updates, element.ValueAs<BoolValue>().Value);
+            client.Initialize(address.ToString());
+            using (var peer = listener.AcceptTcpClient())
+            {
+                var writer = new StreamWriter(peer.GetStream()) { NewLine = "\n", AutoFlush = true };
+                writer.WriteLine("GET /amp/channels/8/output/level -30");
+                writer.WriteLine("GET /amp/channels/8/output/mute");
+                writer.WriteLine("GET /amp/channels/8/output/mute \"maybe\"");
+                writer.WriteLine("GET /amp/channels/8/output/mute \"true\"");
+                Assert.True(Rig.WaitFor(updates, true));
+                Assert.Equal(new[] { true }, updates);
+            }
+            listener.Stop();
+        }
+
+        [Fact]
+        public void MainController_SecondInitializeReconnectsOnce()
+        {
+            var index = Rig.NextIndex();
+            var amplifier = new Amplifier.AmplifierDevice(Path.Combine(AppContext.BaseDirectory, "definitions.json"));
+            amplifier.Start(Rig.AddressOf(index), ApiClient.ControlPort);
+            var controller = new LeaMainController();
+            var changes = new List<ushort>();
+            controller.ConnectionChanged += (sender, args) => Rig.Add(changes, args.IsConnected);
+            controller.Initialize((ushort)index, Rig.AddressOf(index).ToString());
+            Assert.True(Rig.WaitFor(changes, (ushort)1));
+            controller.Initialize((ushort)index, Rig.AddressOf(index).ToString());
+            Assert.True(SpinWait.SpinUntil(() => Rig.Snapshot(changes).Count == 3, 5000));
+            Thread.Sleep(200);
+            Assert.Equal(new ushort[] { 1, 0, 1 }, Rig.Snapshot(changes));
+            amplifier.Stop();
+        }
+    }
+}
