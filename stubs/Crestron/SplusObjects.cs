@@ -310,31 +310,6 @@ namespace Crestron.Logos.SplusObjects
         }
     }
 
-    public class DigitalOutput
-    {
-        private readonly SplusObject _owner;
-        private ushort _value;
-
-        public DigitalOutput(uint index, SplusObject owner)
-        {
-            _owner = owner;
-        }
-
-        public ushort Value
-        {
-            get { return _value; }
-            set
-            {
-                var level = (ushort)(value != 0 ? 1 : 0);
-                if (level != _value)
-                {
-                    _value = level;
-                    _owner.OnOutputChanged(this, level.ToString());
-                }
-            }
-        }
-    }
-
     public class AnalogOutput
     {
         private readonly SplusObject _owner;
@@ -356,6 +331,23 @@ namespace Crestron.Logos.SplusObjects
                     _owner.OnOutputChanged(this, value.ToString());
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// An analog output whose level is 0 or 1.
+    /// </summary>
+    public class DigitalOutput : AnalogOutput
+    {
+        public DigitalOutput(uint index, SplusObject owner)
+            : base(index, owner)
+        {
+        }
+
+        public new ushort Value
+        {
+            get { return base.Value; }
+            set { base.Value = (ushort)(value != 0 ? 1 : 0); }
         }
     }
 
