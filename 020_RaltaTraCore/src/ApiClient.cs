@@ -4,6 +4,7 @@ using System.IO;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using Crestron.SimplSharp;
 using RaltaTra.Common.Communication;
 using RaltaTra.Common.Diagnostics;
 using RaltaTra.Core.Elements;
@@ -24,7 +25,8 @@ namespace RaltaTra.Core
 
         private const int RetryDelayInMs = 2000;
 
-        private readonly object _lock = new object();
+        private readonly CCriticalSection _lock = new CCriticalSection();
+        private readonly CCriticalSection _elementsLock = new CCriticalSection();
         private readonly Dictionary<string, List<Element>> _elements = new Dictionary<string, List<Element>>();
         private int _generation;
         private TcpClient _tcpClient;
@@ -44,10 +46,15 @@ namespace RaltaTra.Core
         {
             int generation;
             bool wasConnected;
-            lock (_lock)
+            try
             {
+                _lock.Enter();
                 generation = ++_generation;
                 wasConnected = Disconnect();
+            }
+            finally
+            {
+                _lock.Leave();
             }
             if (wasConnected)
             {
@@ -61,8 +68,9 @@ namespace RaltaTra.Core
 
         public void Register(Element element)
         {
-            lock (_elements)
+            try
             {
+                _elementsLock.Enter();
                 List<Element> elements;
                 if (!_elements.TryGetValue(element.Endpoint, out elements))
                 {
@@ -71,6 +79,10 @@ namespace RaltaTra.Core
                 }
                 elements.Add(element);
             }
+            finally
+            {
+                _elementsLock.Leave();
+            }
         }
 
         /// <summary>
@@ -78,8 +90,9 @@ namespace RaltaTra.Core
         /// </summary>
         public void Send(string command)
         {
-            lock (_lock)
+            try
             {
+                _lock.Enter();
                 if (_writer != null)
                 {
                     try
@@ -93,6 +106,10 @@ namespace RaltaTra.Core
                     }
                 }
             }
+            finally
+            {
+                _lock.Leave();
+            }
             AppDebug.WriteError(null, "Not connected, dropped command: {0}", command);
         }
 
@@ -105,8 +122,9 @@ namespace RaltaTra.Core
                 {
                     tcpClient.Connect(hostname, ControlPort);
                     var reader = new StreamReader(tcpClient.GetStream(), Encoding.UTF8);
-                    lock (_lock)
+                    try
                     {
+                        _lock.Enter();
                         if (generation != _generation)
                         {
                             tcpClient.Dispose();
@@ -114,6 +132,10 @@ namespace RaltaTra.Core
                         }
                         _tcpClient = tcpClient;
                         _writer = new StreamWriter(tcpClient.GetStream(), new UTF8Encoding(false)) { NewLine = "\n", AutoFlush = true };
+                    }
+                    finally
+                    {
+                        _lock.Leave();
                     }
                     AppDebug.WriteInfo(null, "Connected to {0}:{1}", hostname, ControlPort);
                     OnConnectionChanged(true);
@@ -134,9 +156,14 @@ namespace RaltaTra.Core
                 }
 
                 bool lost;
-                lock (_lock)
+                try
                 {
+                    _lock.Enter();
                     lost = generation == _generation && _tcpClient == tcpClient && Disconnect();
+                }
+                finally
+                {
+                    _lock.Leave();
                 }
                 tcpClient.Dispose();
                 if (lost)
@@ -149,9 +176,14 @@ namespace RaltaTra.Core
 
         private bool IsCurrent(int generation)
         {
-            lock (_lock)
+            try
             {
+                _lock.Enter();
                 return generation == _generation;
+            }
+            finally
+            {
+                _lock.Leave();
             }
         }
 
@@ -183,10 +215,15 @@ namespace RaltaTra.Core
             }
 
             Element[] elements;
-            lock (_elements)
+            try
             {
+                _elementsLock.Enter();
                 List<Element> registered;
                 elements = _elements.TryGetValue(parts[1], out registered) ? registered.ToArray() : new Element[0];
+            }
+            finally
+            {
+                _elementsLock.Leave();
             }
             if (elements.Length == 0)
             {

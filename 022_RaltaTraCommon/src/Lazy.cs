@@ -1,3 +1,5 @@
+using Crestron.SimplSharp;
+
 namespace RaltaTra.Common
 {
     /// <summary>
@@ -6,7 +8,7 @@ namespace RaltaTra.Common
     public sealed class Lazy<T>
         where T : class, new()
     {
-        private readonly object _lock = new object();
+        private readonly CCriticalSection _lock = new CCriticalSection();
         private T _value;
 
         public bool Initialized
@@ -18,13 +20,18 @@ namespace RaltaTra.Common
         {
             get
             {
-                lock (_lock)
+                try
                 {
+                    _lock.Enter();
                     if (_value == null)
                     {
                         _value = new T();
                     }
                     return _value;
+                }
+                finally
+                {
+                    _lock.Leave();
                 }
             }
         }

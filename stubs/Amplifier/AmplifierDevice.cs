@@ -1,5 +1,6 @@
 // Stand-in for the networked amplifier, a device that is not on these machines. It keeps one value
-// per endpoint of the API definition and speaks the line protocol of shared/design.md over TCP.
+// per endpoint of the API definition and speaks the control protocol over TCP, one line a message:
+// it takes "GET|SET|SUBSCRIBE|UNSUBSCRIBE endpoint [value]" and answers "VERB endpoint value".
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -124,8 +124,7 @@ namespace Crestron.SimplSharp
 
     public enum CrestronStringEncoding
     {
-        eEncodingASCII,
-        eEncodingUTF16
+        eEncodingASCII
     }
 
     /// <summary>

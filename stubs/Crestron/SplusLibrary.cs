@@ -1,5 +1,6 @@
-// Stand-in for the SIMPL+ runtime's function library (Crestron.Logos.SplusLibrary), which is not on
-// these machines: only the functions the compiled modules call.
+// Stand-in for the SIMPL+ runtime's function library (Crestron.Logos.SplusLibrary) and its thread
+// pool's event handler type (Amib.Threading.Internal), which are not on these machines: only the
+// functions and the type that the compiled modules use.
 namespace Crestron.Logos.SplusLibrary
 {
     /// <summary>

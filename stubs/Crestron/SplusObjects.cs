@@ -12,8 +12,7 @@ namespace Crestron.Logos.SplusObjects
 {
     public enum CrestronStringEncoding
     {
-        eEncodingASCII,
-        eEncodingUTF16
+        eEncodingASCII
     }
 
     /// <summary>

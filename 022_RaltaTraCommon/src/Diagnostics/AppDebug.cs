@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Crestron.SimplSharp;
 
 namespace RaltaTra.Common.Diagnostics
 {
@@ -9,6 +10,7 @@ namespace RaltaTra.Common.Diagnostics
     /// </summary>
     public static class AppDebug
     {
+        private static readonly CCriticalSection _outputsLock = new CCriticalSection();
         private static readonly List<IDebugOutput> _outputs = new List<IDebugOutput>();
 
         public static bool IsEnabled { get; set; }
@@ -17,9 +19,14 @@ namespace RaltaTra.Common.Diagnostics
 
         public static void Register(IDebugOutput output)
         {
-            lock (_outputs)
+            try
             {
+                _outputsLock.Enter();
                 _outputs.Add(output);
+            }
+            finally
+            {
+                _outputsLock.Leave();
             }
         }
 
@@ -47,9 +54,14 @@ namespace RaltaTra.Common.Diagnostics
 
             var message = $"[{level}] {string.Format(format, args)}";
             IDebugOutput[] outputs;
-            lock (_outputs)
+            try
             {
+                _outputsLock.Enter();
                 outputs = _outputs.ToArray();
+            }
+            finally
+            {
+                _outputsLock.Leave();
             }
             foreach (var output in outputs)
             {

@@ -8,7 +8,6 @@ namespace RaltaTra.Common.Diagnostics
     [Flags]
     public enum DebugLevel
     {
-        None = 0,
         Info = 1,
         Warning = 2,
         Error = 4,

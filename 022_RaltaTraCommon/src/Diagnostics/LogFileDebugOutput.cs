@@ -1,4 +1,5 @@
 using System.IO;
+using Crestron.SimplSharp;
 using Crestron.SimplSharp.Reflection;
 
 namespace RaltaTra.Common.Diagnostics
@@ -8,7 +9,7 @@ namespace RaltaTra.Common.Diagnostics
     /// </summary>
     public sealed class LogFileDebugOutput : IDebugOutput
     {
-        private readonly object _lock = new object();
+        private readonly CCriticalSection _lock = new CCriticalSection();
         private readonly string _path;
 
         public LogFileDebugOutput(Assembly assembly)
@@ -20,9 +21,14 @@ namespace RaltaTra.Common.Diagnostics
 
         public void Write(string message)
         {
-            lock (_lock)
+            try
             {
+                _lock.Enter();
                 File.AppendAllText(_path, message + "\n");
+            }
+            finally
+            {
+                _lock.Leave();
             }
         }
     }

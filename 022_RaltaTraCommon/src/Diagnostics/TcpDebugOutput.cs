@@ -14,7 +14,7 @@ namespace RaltaTra.Common.Diagnostics
     {
         private const int ConnectTimeoutInMs = 2000;
 
-        private readonly object _lock = new object();
+        private readonly CCriticalSection _lock = new CCriticalSection();
         private readonly string _hostname;
         private readonly int _port;
         private TcpClient _client;
@@ -30,8 +30,9 @@ namespace RaltaTra.Common.Diagnostics
 
         public void Write(string message)
         {
-            lock (_lock)
+            try
             {
+                _lock.Enter();
                 try
                 {
                     if (_writer == null)
@@ -53,6 +54,10 @@ namespace RaltaTra.Common.Diagnostics
                     _client = null;
                     _writer = null;
                 }
+            }
+            finally
+            {
+                _lock.Leave();
             }
         }
     }
