@@ -93,6 +93,9 @@ namespace RaltaTra.Tests
         [Fact]
         public void LogFileController_AppendsMessagesToItsFile()
         {
+            // An earlier run's log must not stand in for this one's.
+            var path = Path.Combine(Directory.GetCurrentDirectory(), "RaltaTra.Simpl.log");
+            File.Delete(path);
             var controller = new LeaLogFileDebugController();
             controller.Enabled = 1;
             controller.DebugLoggingLevel = (ushort)DebugLevel.Info;
@@ -108,7 +111,8 @@ namespace RaltaTra.Tests
             {
                 controller.Enabled = 0;
             }
-            var log = File.ReadAllText(Path.Combine(Directory.GetCurrentDirectory(), "RaltaTra.Simpl.log"));
+            Assert.True(File.Exists(path), "no log file was written");
+            var log = File.ReadAllText(path);
             Assert.Contains("[Info] Creating BoolElement for endpoint: /amp/channels/7/output/mute\n", log);
         }
 

@@ -63,36 +63,37 @@ namespace RaltaTra.Tests
             }
         }
 
-        public static TheoryData<string, string, string, string, string> EnumModules = new TheoryData<string, string, string, string, string>
+        public static TheoryData<string, bool, string, string, string, string> EnumModules = new TheoryData<string, bool, string, string, string, string>
         {
-            { "UserModuleClass_LEA_PRIMARYINPUT_ENUM_VALUE_3_0", "INPUT_NUMBER=4", "/amp/channels/4/inputSelector/primary", "PRIMARY_INPUT_ANALOG3AND4", "Analog 3+4" },
-            { "UserModuleClass_LEA_SECONDARYINPUT_ENUM_VALUE_3_0", "INPUT_NUMBER=4", "/amp/channels/4/inputSelector/secondary", "SECONDARY_INPUT_DANTE5AND6", "Dante 5+6" },
-            { "UserModuleClass_LEA_CHANNELMODE_ENUM_VALUE_3_0", "CHANNEL_NUMBER=4", "/amp/channels/4/inputSelector/mode", "CHANNEL_MODE_OVERRIDE", "Override" },
-            { "UserModuleClass_LEA_SENSITIVITY_ENUM_VALUE_3_0", "INPUT_NUMBER=4 INPUT_TYPE$=analog", "/amp/inputs/analog/4/sensitivity", "SENSITIVITY_34DB", "34dB" },
-            { "UserModuleClass_LEA_SIGNALGENERATORTYPE_ENUM_VALUE_3_0", "ENDPOINT$=/amp/signalGenerator/type", "/amp/signalGenerator/type", "SIGNAL_GENERATOR_TYPE_WHITE_NOISE", "White Noise" },
-            { "UserModuleClass_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0", "CHANNEL_NUMBER=4", "/amp/channels/4/output/status", "CHANNEL_OUTPUT_STATUS_FAULTED", "Faulted" },
-            { "UserModuleClass_LEA_HIZLOWZ_ENUM_VALUE_3_0", "CHANNEL_NUMBER=4", "/amp/channels/4/output/hiZLoZ", "HIZLOWZ_HIZ_100V", "HiZ-100V" },
-            { "UserModuleClass_LEA_POWERSOURCE_ENUM_VALUE_3_0", "ENDPOINT$=/amp/power/source", "/amp/power/source", "POWER_SOURCE_POE", "POE" },
-            { "UserModuleClass_LEA_CHANNELLOADSTATUS_ENUM_VALUE_3_0", "CHANNEL_NUMBER=4 LOAD_TYPE$=hf", "/amp/channels/4/hf/status", "CHANNEL_LOAD_STATUS_LOW_SIGNAL", "Low Signal" },
-            { "UserModuleClass_LEA_CONNECTIONTYPE_ENUM_VALUE_3_0", "ENDPOINT$=/amp/network/connectionType", "/amp/network/connectionType", "CONNECTION_TYPE_AP", "AP" },
-            { "UserModuleClass_LEA_EQBANDTYPE_ENUM_VALUE_3_0", "CHANNEL_NUMBER=4 OUTPUT_NUMBER=2", "/amp/channels/4/outputEqFilters/2/type", "EQ_BAND_TYPE_LOWPASSSHELF6DBPEROCTIVE", "LP Shelf 6dB/oct" },
-            { "UserModuleClass_LEA_FILTERTYPE_ENUM_VALUE_3_0", "CHANNEL_NUMBER=4 FILTER_TYPE$=highpass", "/amp/channels/4/crossover/highpass/type", "FILTER_TYPE_LINKWITZRILEY_48DB_PER_OCTIVE", "Linkwitz-Riley 48dB/oct" },
+            { "UserModuleClass_LEA_PRIMARYINPUT_ENUM_VALUE_3_0", true, "INPUT_NUMBER=4", "/amp/channels/4/inputSelector/primary", "PRIMARY_INPUT_ANALOG3AND4", "Analog 3+4" },
+            { "UserModuleClass_LEA_SECONDARYINPUT_ENUM_VALUE_3_0", true, "INPUT_NUMBER=4", "/amp/channels/4/inputSelector/secondary", "SECONDARY_INPUT_DANTE5AND6", "Dante 5+6" },
+            { "UserModuleClass_LEA_CHANNELMODE_ENUM_VALUE_3_0", true, "CHANNEL_NUMBER=4", "/amp/channels/4/inputSelector/mode", "CHANNEL_MODE_OVERRIDE", "Override" },
+            { "UserModuleClass_LEA_SENSITIVITY_ENUM_VALUE_3_0", true, "INPUT_NUMBER=4 INPUT_TYPE$=analog", "/amp/inputs/analog/4/sensitivity", "SENSITIVITY_34DB", "34dB" },
+            { "UserModuleClass_LEA_SIGNALGENERATORTYPE_ENUM_VALUE_3_0", true, "ENDPOINT$=/amp/signalGenerator/type", "/amp/signalGenerator/type", "SIGNAL_GENERATOR_TYPE_WHITE_NOISE", "White Noise" },
+            { "UserModuleClass_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0", false, "CHANNEL_NUMBER=4", "/amp/channels/4/output/status", "CHANNEL_OUTPUT_STATUS_FAULTED", "Faulted" },
+            { "UserModuleClass_LEA_HIZLOWZ_ENUM_VALUE_3_0", true, "CHANNEL_NUMBER=4", "/amp/channels/4/output/hiZLoZ", "HIZLOWZ_HIZ_100V", "HiZ-100V" },
+            { "UserModuleClass_LEA_POWERSOURCE_ENUM_VALUE_3_0", false, "ENDPOINT$=/amp/power/source", "/amp/power/source", "POWER_SOURCE_POE", "POE" },
+            { "UserModuleClass_LEA_CHANNELLOADSTATUS_ENUM_VALUE_3_0", false, "CHANNEL_NUMBER=4 LOAD_TYPE$=hf", "/amp/channels/4/hf/status", "CHANNEL_LOAD_STATUS_LOW_SIGNAL", "Low Signal" },
+            { "UserModuleClass_LEA_CONNECTIONTYPE_ENUM_VALUE_3_0", false, "ENDPOINT$=/amp/network/connectionType", "/amp/network/connectionType", "CONNECTION_TYPE_AP", "AP" },
+            { "UserModuleClass_LEA_EQBANDTYPE_ENUM_VALUE_3_0", true, "CHANNEL_NUMBER=4 OUTPUT_NUMBER=2", "/amp/channels/4/outputEqFilters/2/type", "EQ_BAND_TYPE_LOWPASSSHELF6DBPEROCTIVE", "LP Shelf 6dB/oct" },
+            { "UserModuleClass_LEA_FILTERTYPE_ENUM_VALUE_3_0", true, "CHANNEL_NUMBER=4 FILTER_TYPE$=highpass", "/amp/channels/4/crossover/highpass/type", "FILTER_TYPE_LINKWITZRILEY_48DB_PER_OCTIVE", "Linkwitz-Riley 48dB/oct" },
         };
 
         /// <summary>
         /// A control sends the wire text of the SET input's member; a reading refuses to and sends
-        /// nothing. A reported member lights its own output and no other.
+        /// nothing. A reported member lights its own output and no other. Each row says which its
+        /// module is, and the module's own feedback must agree before the SET input is pushed.
         /// </summary>
         [Theory]
         [MemberData(nameof(EnumModules))]
-        public void EnumModule_SetsItsMemberAndLightsOnlyTheReportedOne(string module, string parameters, string endpoint, string member, string text)
+        public void EnumModule_SetsItsMemberAndLightsOnlyTheReportedOne(string module, bool control, string parameters, string endpoint, string member, string text)
         {
             using (var rig = new Rig($"m {module} COMMUNICATOR_INDEX={{index}} {parameters}"))
             {
                 rig.Connect("m");
                 rig.Drive("m SUBSCRIBE");
                 rig.AssertReceived("GET " + endpoint);
-                var control = rig.Outputs.Contains("m IS_CONTROL_ELEMENT_FB = 1");
+                rig.AssertOutput(control ? "m IS_CONTROL_ELEMENT_FB = 1" : "m IS_SENSOR_ELEMENT_FB = 1");
                 rig.Drive("m SET_" + member);
                 if (control)
                 {
@@ -100,7 +101,6 @@ namespace RaltaTra.Tests
                 }
                 else
                 {
-                    rig.AssertOutput("m IS_SENSOR_ELEMENT_FB = 1");
                     Assert.IsType<InvalidOperationException>(rig.AssertCaught());
                     Assert.DoesNotContain(rig.Received, line => line.StartsWith("SET"));
                 }
