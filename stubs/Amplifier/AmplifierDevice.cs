@@ -54,9 +54,13 @@ namespace Amplifier
         /// </summary>
         public void Stop()
         {
-            _listener.Stop();
             lock (_lock)
             {
+                if (_listener != null)
+                {
+                    _listener.Stop();
+                    _listener = null;
+                }
                 foreach (var client in _clients)
                 {
                     client.Dispose();
@@ -140,6 +144,12 @@ namespace Amplifier
                     var client = listener.AcceptTcpClient();
                     lock (_lock)
                     {
+                        // A connection taken as Stop ran is closed, not served.
+                        if (listener != _listener)
+                        {
+                            client.Dispose();
+                            return;
+                        }
                         _clients.Add(client);
                     }
                     var thread = new Thread(() => Serve(client));
@@ -175,9 +185,9 @@ namespace Amplifier
                     Handle(writer, line);
                 }
             }
-            catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+            catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is ArgumentException)
             {
-                // The connection was closed.
+                // The connection was closed; a stream closed before its writer was made is not writable.
             }
             lock (_lock)
             {
