@@ -17,6 +17,7 @@ namespace RaltaTra.Simpl
       /// Manual-reset event (second argument false), so once set every later wait returns at once.
       /// </summary>
       private readonly CEvent _moduleInitializedEvent = new CEvent(false, false);
+      private int _initializedRaised;
 
       public ushort DebugEnable { get; set; }
 
@@ -32,11 +33,14 @@ namespace RaltaTra.Simpl
 
       protected bool WaitForModuleInitialization()
       {
-          // Waits up to 30 s. Each successful wait also queues OnInitialized on another thread, so
-          // Initialized fires once per call that waited, not once overall.
+          // Waits up to 30 s. The first successful wait also queues OnInitialized on another thread,
+          // so Initialized fires once overall, not once per call that waited.
           if (_moduleInitializedEvent.Wait(InitializationTimeoutInMs))
           {
-              CrestronInvoke.BeginInvoke(_ => OnInitialized());
+              if (Interlocked.CompareExchange(ref _initializedRaised, 1, 0) == 0)
+              {
+                  CrestronInvoke.BeginInvoke(_ => OnInitialized());
+              }
               return true;
           }
 

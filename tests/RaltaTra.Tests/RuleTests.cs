@@ -95,5 +95,23 @@ namespace RaltaTra.Tests
             Assert.Equal(new ushort[] { 0, 1 }, fromTheDrop());
             amplifier.Stop();
         }
+
+        [Fact]
+        public void ElementModule_RaisesInitializedOnceThoughEachCallWaits()
+        {
+            var index = Rig.NextIndex();
+            ApiClientManager.Initialize(index, Rig.AddressOf(index).ToString());
+            var module = new LeaBoolElement();
+            var raised = 0;
+            module.Initialized += (sender, args) => Interlocked.Increment(ref raised);
+            module.Initialize((ushort)index, "/amp/channels/3/output/mute");
+            Assert.Equal(1, module.IsControlElement);
+            module.SetValue(1);
+            module.GetValue();
+            // Raised on the thread pool, which may be slow to start a thread here.
+            Assert.True(SpinWait.SpinUntil(() => raised > 0, 10000));
+            Thread.Sleep(300);
+            Assert.Equal(1, raised);
+        }
     }
 }
