@@ -170,7 +170,6 @@ namespace UserModule_LEA_PRIMARYINPUT_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER (  Object __sender__ , EventArgs E )
         {
-            LeaPrimaryInputEnumElement LEA_INFO__SENDER__  = (LeaPrimaryInputEnumElement)__sender__;
             try
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -187,7 +186,6 @@ namespace UserModule_LEA_PRIMARYINPUT_ENUM_VALUE_3_0
         /// </summary>
         public void VALUEUPDATEDHANDLER (  Object __sender__ , EventArgs E )
         {
-            LeaPrimaryInputEnumElement LEA_INFO__SENDER__  = (LeaPrimaryInputEnumElement)__sender__;
             try
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -557,17 +555,17 @@ namespace UserModule_LEA_PRIMARYINPUT_ENUM_VALUE_3_0
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
-                CrestronString COMM__PATH;
-                COMM__PATH  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this ) ;
+                CrestronString PATH;
+                PATH  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this ) ;
                 __context__.SourceCodeLine = 192;
                 // The channel path is built from the INPUT_NUMBER parameter. For example,
                 // INPUT_NUMBER = 3 gives "/amp/channels/3/inputSelector/primary". The string is
                 // ASCII and capped at 256 characters.
-                MakeString ( COMM__PATH , "/amp/channels/{0:d}/inputSelector/primary", (ushort)( INPUT_NUMBER .Value)) ; 
+                MakeString ( PATH , "/amp/channels/{0:d}/inputSelector/primary", INPUT_NUMBER.Value) ; 
                 __context__.SourceCodeLine = 193;
                 // Initialize takes the communicator index and the channel path. The element type
                 // is read only after this call, so SETELEMENTTYPE has to stay after it.
-                OBJ . Initialize ( (ushort)( COMMUNICATOR_INDEX .Value), COMM__PATH .ToString() ) ; 
+                OBJ . Initialize ( (ushort)( COMMUNICATOR_INDEX .Value), PATH .ToString() ) ; 
                 __context__.SourceCodeLine = 194;
                 SETELEMENTTYPE (  __context__ , (ushort)( OBJ.IsControlElement )) ; 
                 
