@@ -89,8 +89,6 @@ namespace UserModule_LEA_BOOL_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER (object __sender__, System.EventArgs E )
         {
-        RaltaTra.Simpl.LeaBoolElement __sender__TypeCast__ = (RaltaTra.Simpl.LeaBoolElement) __sender__;
-        
          try  {
             // Establishes the SIMPL+ execution context for a callback raised on a SIMPL# thread;
             // ObjectFinallyHandler in the finally block releases it.
@@ -111,12 +109,10 @@ namespace UserModule_LEA_BOOL_VALUE_3_0
     /// </summary>
     public void VALUEUPDATEDHANDLER (object __sender__, System.EventArgs E )
     {
-    RaltaTra.Simpl.LeaBoolElement __sender__TypeCast__ = (RaltaTra.Simpl.LeaBoolElement) __sender__;
-    
      try  {
         Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode(); 
         __context__.SourceCodeLine = 33;
-        // The ushort cast gives the output 1 for on and 0 for off.
+        // OBJ.Value is 1 for on and 0 for off.
         VALUE_FB  .Value = (ushort) ( OBJ.Value ) ; 
         
         }
@@ -154,7 +150,7 @@ object DEBUG_ENABLE_OnChange_0 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 42;
-        (OBJ as RaltaTra.Simpl.LeaModule).DebugEnable = (ushort)(DEBUG_ENABLE  .Value);
+        OBJ . DebugEnable = (ushort)(DEBUG_ENABLE  .Value);
         }
         catch(Exception __splusExceptionVariable__)
     {
@@ -181,11 +177,11 @@ object INITIALIZE_OnPush_1 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 46;
-        (OBJ as RaltaTra.Simpl.LeaElementModule <RaltaTra.Core.Elements.Types.BoolElement>).Initialize( (ushort)(COMMUNICATOR_INDEX  .Value), ENDPOINT__DOLLAR__  .ToString()) ; 
+        OBJ . Initialize( (ushort)(COMMUNICATOR_INDEX  .Value), ENDPOINT__DOLLAR__  .ToString()) ; 
         __context__.SourceCodeLine = 47;
         // IsControlElement is read right after Initialize returns. If initialization completes
         // later, this reads whatever OBJ reports at that moment.
-        SETELEMENTTYPE (  __context__ , (ushort)( (OBJ as RaltaTra.Simpl.LeaElementModule <RaltaTra.Core.Elements.Types.BoolElement>).IsControlElement   ) ) ; 
+        SETELEMENTTYPE (  __context__ , (ushort)( OBJ.IsControlElement   ) ) ; 
         }
         catch(Exception __splusExceptionVariable__)
     {
@@ -214,7 +210,7 @@ object SUBSCRIBE_OnPush_2 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 50;
-        (OBJ as RaltaTra.Simpl.LeaElementModule <RaltaTra.Core.Elements.Types.BoolElement>).Subscribe() ; 
+        OBJ . Subscribe() ; 
         }
         catch(Exception __splusExceptionVariable__)
     {
@@ -237,7 +233,7 @@ object UNSUBSCRIBE_OnPush_3 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 51;
-        (OBJ as RaltaTra.Simpl.LeaElementModule <RaltaTra.Core.Elements.Types.BoolElement>).Unsubscribe() ; 
+        OBJ . Unsubscribe() ; 
         }
         catch(Exception __splusExceptionVariable__)
     {
@@ -264,7 +260,7 @@ object GET_VALUE_OnPush_4 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 53;
-        (OBJ as RaltaTra.Simpl.LeaElementModule <RaltaTra.Core.Elements.Types.BoolElement>).GetValue() ; 
+        OBJ . GetValue() ; 
         }
         catch(Exception __splusExceptionVariable__)
     {
