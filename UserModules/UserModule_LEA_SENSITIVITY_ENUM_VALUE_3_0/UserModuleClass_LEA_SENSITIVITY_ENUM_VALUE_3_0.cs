@@ -37,8 +37,6 @@ namespace UserModule_LEA_SENSITIVITY_ENUM_VALUE_3_0
         private const uint INPUT_TYPE__DOLLAR____Parameter__ = 12;
         #endregion
 
-        #region Delegates
-        #endregion
 
         #region Fields
         DigitalInput DEBUG_ENABLE;
@@ -67,9 +65,6 @@ namespace UserModule_LEA_SENSITIVITY_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER ( object __sender__, EventArgs E )
         {
-        // The cast throws if an object other than a LeaSensitivityEnumElement raises the event;
-        // the handler reads OBJ directly rather than the sender.
-        LeaSensitivityEnumElement __obj__ = (LeaSensitivityEnumElement)__sender__;
         try
         {
             // Events from the element arrive on a thread outside the S+ event queue, so this start
@@ -87,7 +82,6 @@ namespace UserModule_LEA_SENSITIVITY_ENUM_VALUE_3_0
     /// </summary>
     public void VALUEUPDATEDHANDLER ( object __sender__, EventArgs E )
         {
-        LeaSensitivityEnumElement __obj__ = (LeaSensitivityEnumElement)__sender__;
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -162,19 +156,19 @@ object INITIALIZE_OnPush_1 ( Object __EventInfo__ )
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
-        CrestronString LOCALPATH;
-        LOCALPATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        CrestronString PATH;
+        PATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 61;
         // The element path is built from the INPUT_TYPE$ and INPUT_NUMBER parameters, e.g. type
         // "analog" and number 2 give "/amp/inputs/analog/2/sensitivity"; the buffer holds at most
         // 256 ASCII characters.
-        MakeString ( LOCALPATH , "/amp/inputs/{0}/{1:d}/sensitivity", INPUT_TYPE__DOLLAR__ , (ushort)( INPUT_NUMBER  .Value )) ; 
+        MakeString ( PATH , "/amp/inputs/{0}/{1:d}/sensitivity", INPUT_TYPE__DOLLAR__ , INPUT_NUMBER  .Value) ; 
         __context__.SourceCodeLine = 62;
         // Initialize must run before SETELEMENTTYPE, because IsControlElement is read from OBJ
         // right after this call and the feedback is set only once per push.
-        OBJ . Initialize( (ushort)( COMMUNICATOR_INDEX  .Value ), LOCALPATH .ToString()) ; 
+        OBJ . Initialize( (ushort)( COMMUNICATOR_INDEX  .Value ), PATH .ToString()) ; 
         __context__.SourceCodeLine = 63;
         // Sensor and control feedback are driven from one flag, so exactly one of them is high
         // after every INITIALIZE push.
