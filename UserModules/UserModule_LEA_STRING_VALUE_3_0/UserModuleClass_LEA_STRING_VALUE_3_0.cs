@@ -84,7 +84,6 @@ namespace UserModule_LEA_STRING_VALUE_3_0
 
         public void INITIALIZEDHANDLER (object __sender__, EventArgs E)
         {
-            LeaStringElement sender = (LeaStringElement)__sender__;
             try
             {
                 // This handler starts with SplusSimplSharpDelegateThreadStartCode and has no catch
@@ -106,7 +105,6 @@ namespace UserModule_LEA_STRING_VALUE_3_0
         var __context__ = SplusThreadStartCode();
         try
         {
-            LeaStringElement sender = (LeaStringElement)__sender__;
             __context__.SourceCodeLine = 36;
             // The new text is read from OBJ.Value, not from the event arguments. The output
             // therefore shows the element's value at the moment this line runs.
@@ -144,9 +142,6 @@ object DEBUG_ENABLE_OnChange_0 ( object __EventInfo__ )
     OBJ . DebugEnable = (ushort) ( DEBUG_ENABLE  .Value ) ; 
     
     
-    // The handler returns this on success and also after a caught exception.
-    return this;
-    
     }
     catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__SignalEventArg__ ); }
@@ -171,8 +166,6 @@ object INITIALIZE_OnPush_1 ( object __EventInfo__ )
     SETELEMENTTYPE (  __context__ , (ushort)( OBJ.IsControlElement )) ; 
     
     
-    return this;
-    
     }
     catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__SignalEventArg__ ); }
@@ -192,8 +185,6 @@ object SUBSCRIBE_OnPush_2 ( object __EventInfo__ )
     OBJ . Subscribe ( ) ; 
     
     
-    return this;
-    
     }
     catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__SignalEventArg__ ); }
@@ -210,8 +201,6 @@ object UNSUBSCRIBE_OnPush_3 ( object __EventInfo__ )
     __context__.SourceCodeLine = 54;
     OBJ . Unsubscribe ( ) ; 
     
-    
-    return this;
     
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -232,8 +221,6 @@ object GET_VALUE_OnPush_4 ( object __EventInfo__ )
     OBJ . GetValue ( ) ; 
     
     
-    return this;
-    
     }
     catch(Exception e) { ObjectCatchHandler(e); }
     finally { ObjectFinallyHandler(__SignalEventArg__ ); }
@@ -252,8 +239,6 @@ object PUSH_VALUE_OnPush_5 ( object __EventInfo__ )
     // push sends whatever the input holds at that moment, including an empty string.
     OBJ . SetValue ( SET_VALUE__DOLLAR__ .ToString() ) ; 
     
-    
-    return this;
     
     }
     catch(Exception e) { ObjectCatchHandler(e); }
