@@ -58,7 +58,6 @@ namespace UserModule_LEA_SIGNALGENERATORTYPE_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER(object __sender__, System.EventArgs E)
         {
-            RaltaTra.Simpl.LeaSignalGeneratorTypeEnumElement __sender_obj__ = (RaltaTra.Simpl.LeaSignalGeneratorTypeEnumElement)__sender__;
             try
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -78,7 +77,6 @@ namespace UserModule_LEA_SIGNALGENERATORTYPE_ENUM_VALUE_3_0
     /// </summary>
     public void VALUEUPDATEDHANDLER(object __sender__, System.EventArgs E)
     {
-        RaltaTra.Simpl.LeaSignalGeneratorTypeEnumElement __sender_obj__ = (RaltaTra.Simpl.LeaSignalGeneratorTypeEnumElement)__sender__;
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
