@@ -77,11 +77,11 @@ namespace UserModule_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0
             /// These wrappers turn the bool results of the base class into 1 or 0, giving S+ code
             /// integer results.
             /// </summary>
-            new public int Reset() { return (int) ( base.Reset() ? 1 : 0 ) ; }
+            new public int Reset() { return base.Reset() ? 1 : 0; }
             
-            new public int Set() { return (int) ( base.Set() ? 1 : 0 ) ; }
+            new public int Set() { return base.Set() ? 1 : 0; }
             
-            new public int Wait( int timeOutInMs ) { return (int) ( base.Wait( timeOutInMs ) ? 1 : 0) ; }
+            new public int Wait( int timeOutInMs ) { return base.Wait( timeOutInMs ) ? 1 : 0; }
             
         }
         
@@ -93,7 +93,7 @@ namespace UserModule_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0
             
             new public void ReleaseMutex() { base.ReleaseMutex(); }
             
-            new public int WaitForMutex() { return (int) ( base.WaitForMutex() ? 1 : 0 ); }
+            new public int WaitForMutex() { return base.WaitForMutex() ? 1 : 0; }
             
         }
         
@@ -108,9 +108,6 @@ namespace UserModule_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER (  object __sender__, System.EventArgs E )
         {
-            // The cast assumes the sender is always the channel output status element; the
-            // handlers only read OBJ, not this local.
-            RaltaTra.Simpl.LeaChannelOutputStatusEnumElement OBJECT = (RaltaTra.Simpl.LeaChannelOutputStatusEnumElement)__sender__;
             try
             {
                 // Event handlers from the SIMPL# object run on their own thread, so they need this
@@ -128,7 +125,6 @@ namespace UserModule_LEA_CHANNELOUTPUTSTATUS_ENUM_VALUE_3_0
         
     public void VALUEUPDATEDHANDLER (  object __sender__, System.EventArgs E )
     {
-        RaltaTra.Simpl.LeaChannelOutputStatusEnumElement OBJECT = (RaltaTra.Simpl.LeaChannelOutputStatusEnumElement)__sender__;
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -234,19 +230,19 @@ object INITIALIZE_OnPush_1 ( Object __EventInfo__ )
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_EVENT_PARAMS__);
-        CrestronString OBJECTPATH;
-        OBJECTPATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
+        CrestronString PATH;
+        PATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
         
         
         __context__.SourceCodeLine = 73;
         // The path is built from the channel number parameter, so channel 3 gives
         // "/amp/channels/3/output/status". The 64-character string buffer easily holds any ushort
         // channel number.
-        MakeString( OBJECTPATH , "/amp/channels/{0:d}/output/status", (object)CHANNEL_NUMBER.Value) ; 
+        MakeString( PATH , "/amp/channels/{0:d}/output/status", CHANNEL_NUMBER.Value) ; 
         __context__.SourceCodeLine = 74;
         // Initialize must run before the element type is read, because IsControlElement is read
         // from the element right after this call.
-        OBJ.Initialize( (ushort) ( COMMUNICATOR_INDEX.Value ) ,  ( OBJECTPATH ).ToString()) ; 
+        OBJ.Initialize( (ushort) ( COMMUNICATOR_INDEX.Value ) ,  PATH .ToString()) ; 
         __context__.SourceCodeLine = 75;
         // The sensor and control feedbacks are set as exact opposites from one flag, so exactly
         // one of them is high after each initialize.
@@ -413,7 +409,6 @@ public override object FunctionMain (  object __obj__ )
         { 
             g_criticalSection. Leave(); 
         } 
-        ; 
         __context__.SourceCodeLine = 91;
         
         try
@@ -425,7 +420,6 @@ public override object FunctionMain (  object __obj__ )
         { 
             g_criticalSection. Leave(); 
         } 
-        ; 
         __context__.SourceCodeLine = 92;
         // Inputs are not processed until the S+ runtime finishes initializing, so pushes arriving
         // before then do not reach the element.
