@@ -54,8 +54,6 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 		//***********************************************************************************************
 		public void INITIALIZEDHANDLER ( object __sender__, EventArgs E )
 		{
-			// SENDER is cast but not used; the feedback reads OBJ directly.
-			RaltaTra.Simpl.LeaHiZLowZEnumElement SENDER = (RaltaTra.Simpl.LeaHiZLowZEnumElement)__sender__;
 			try
 			{
 				// Events raised from SIMPL# run on a library thread, so an S+ execution context
@@ -80,7 +78,6 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 		{
 			// Runs whenever OBJ reports a new value, whether from a subscription update, a
 			// GetValue reply or a confirmed SetValue.
-			RaltaTra.Simpl.LeaHiZLowZEnumElement SENDER = (RaltaTra.Simpl.LeaHiZLowZEnumElement)__sender__;
 			try
 			{
 				SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -97,7 +94,7 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				// Feedback is one-hot: all three outputs are cleared above, then at most one is
 				// raised. Values 0, 1 and 2 match the numbers the set handlers send: 70 V, 100 V
 				// and low impedance. Any other value leaves all three outputs low.
-				if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (OBJ as RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.HiZLowZ>) . Value == 0 ))  ) ) 
+				if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( OBJ . Value == 0 ))  ) ) 
 					{ 
 					__context__.SourceCodeLine = 47;
 					HIZLOWZ_HIZ_70V_FB.Value = (ushort)( 1 ) ; 
@@ -106,7 +103,7 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				else 
 					{
 					__context__.SourceCodeLine = 48;
-					if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (OBJ as RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.HiZLowZ>) . Value == 1 ))  ) ) 
+					if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( OBJ . Value == 1 ))  ) ) 
 						{ 
 						__context__.SourceCodeLine = 49;
 						HIZLOWZ_HIZ_100V_FB.Value = (ushort)( 1 ) ; 
@@ -115,7 +112,7 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 					else 
 						{
 						__context__.SourceCodeLine = 50;
-						if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (OBJ as RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.HiZLowZ>) . Value == 2 ))  ) ) 
+						if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( OBJ . Value == 2 ))  ) ) 
 							{ 
 							__context__.SourceCodeLine = 51;
 							HIZLOWZ_LOZ_FB.Value = (ushort)( 1 ) ; 
@@ -161,8 +158,8 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( eventInfo ); }
 		return this;
 		}
@@ -174,27 +171,27 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 		    try
 		    {
 				SplusExecutionContext __context__ = SplusThreadStartCode( eventInfo );
-				CrestronString CHSTRING;
-				CHSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
+				CrestronString PATH;
+				PATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
 				
 				
 				__context__.SourceCodeLine = 65;
 				// The element path is built from the CHANNEL_NUMBER parameter. Channel 3, for
 				// example, gives "/amp/channels/3/output/hiZLoZ". The buffer holds 64 ASCII
 				// characters, which is plenty for any ushort channel number.
-				MakeString ( CHSTRING , "/amp/channels/{0:d}/output/hiZLoZ", (ushort)CHANNEL_NUMBER  .Value) ; 
+				MakeString ( PATH , "/amp/channels/{0:d}/output/hiZLoZ", CHANNEL_NUMBER  .Value) ; 
 				__context__.SourceCodeLine = 66;
-				(OBJ as RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.HiZLowZ>>) . Initialize (  (ushort)( COMMUNICATOR_INDEX  .Value ) , CHSTRING .ToString() ) ; 
+				OBJ . Initialize (  (ushort)( COMMUNICATOR_INDEX  .Value ) , PATH .ToString() ) ; 
 				__context__.SourceCodeLine = 67;
 				// Control or sensor status is read straight after Initialize, so it reflects
 				// whatever OBJ reports at that moment. Pushing INITIALIZE again recomputes both
 				// outputs.
-				SETELEMENTTYPE (  __context__ , (ushort)( (OBJ as RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.HiZLowZ>>) . IsControlElement )) ; 
+				SETELEMENTTYPE (  __context__ , (ushort)( OBJ . IsControlElement )) ; 
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( eventInfo ); }
 		return this;
 		}
@@ -209,12 +206,12 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				
 				
 				__context__.SourceCodeLine = 70;
-				(OBJ as RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.HiZLowZ>>) . Subscribe (  ) ; 
+				OBJ . Subscribe (  ) ; 
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( eventInfo ); }
 		return this;
 		}
@@ -229,12 +226,12 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				
 				
 				__context__.SourceCodeLine = 71;
-				(OBJ as RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.HiZLowZ>>) . Unsubscribe (  ) ; 
+				OBJ . Unsubscribe (  ) ; 
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( eventInfo ); }
 		return this;
 		}
@@ -249,12 +246,12 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				
 				
 				__context__.SourceCodeLine = 73;
-				(OBJ as RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.HiZLowZ>>) . GetValue (  ) ; 
+				OBJ . GetValue (  ) ; 
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( eventInfo ); }
 		return this;
 		}
@@ -269,12 +266,12 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				
 				
 				__context__.SourceCodeLine = 75;
-				(OBJ as RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.HiZLowZ>) . SetValue (  (ushort) 0 ) ; 
+				OBJ . SetValue (  (ushort) 0 ) ; 
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( eventInfo ); }
 		return this;
 		}
@@ -289,12 +286,12 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				
 				
 				__context__.SourceCodeLine = 76;
-				(OBJ as RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.HiZLowZ>) . SetValue (  (ushort) 1 ) ; 
+				OBJ . SetValue (  (ushort) 1 ) ; 
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( eventInfo ); }
 		return this;
 		}
@@ -309,12 +306,12 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				
 				
 				__context__.SourceCodeLine = 77;
-				(OBJ as RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.HiZLowZ>) . SetValue (  (ushort) 2 ) ; 
+				OBJ . SetValue (  (ushort) 2 ) ; 
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( eventInfo ); }
 		return this;
 		}
@@ -334,7 +331,7 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				// module, so these subscriptions are serialized across instances.
 				try { g_criticalSection.Enter(); OBJ . Initialized  += new EventHandler( INITIALIZEDHANDLER ); } finally { g_criticalSection.Leave(); }
 				__context__.SourceCodeLine = 82;
-				try { g_criticalSection.Enter(); (OBJ as RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.HiZLowZ>>) . ValueUpdated  += new EventHandler( VALUEUPDATEDHANDLER ); } finally { g_criticalSection.Leave(); }
+				try { g_criticalSection.Enter(); OBJ . ValueUpdated  += new EventHandler( VALUEUPDATEDHANDLER ); } finally { g_criticalSection.Leave(); }
 				__context__.SourceCodeLine = 83;
 				// Blocks until the S+ runtime finishes starting the module; input events are
 				// handled only after this.
@@ -342,8 +339,8 @@ namespace UserModule_LEA_HIZLOWZ_ENUM_VALUE_3_0
 				
 				
 			}
-			catch (Exception ParentException)
-			{ ObjectCatchHandler(ParentException); }
+			catch (Exception e)
+			{ ObjectCatchHandler(e); }
 			finally { ObjectFinallyHandler( ); }
 		    return __obj__;
 		    }
