@@ -43,7 +43,7 @@ namespace UserModule_LEA_POWERSOURCE_ENUM_VALUE_3_0
             
         }
         
-        private UserModuleClass_LEA_POWERSOURCE_ENUM_VALUE_3_0.SplusNVRAM _SplusNVRAM = null;
+        private SplusNVRAM _SplusNVRAM = null;
         
         public class __CEvent__ : Crestron.SimplSharp.CEvent
         {
@@ -71,7 +71,6 @@ namespace UserModule_LEA_POWERSOURCE_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER(object __sender__, System.EventArgs E)
         {
-            RaltaTra.Simpl.LeaPowerSourceEnumElement __sender__cast = (RaltaTra.Simpl.LeaPowerSourceEnumElement)__sender__;
             try
             {
                 Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -88,7 +87,6 @@ namespace UserModule_LEA_POWERSOURCE_ENUM_VALUE_3_0
     /// </summary>
     public void VALUEUPDATEDHANDLER (object __sender__, System.EventArgs E)
     {
-    RaltaTra.Simpl.LeaPowerSourceEnumElement __sender__cast = (RaltaTra.Simpl.LeaPowerSourceEnumElement)__sender__;
     try
     {
         Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -172,7 +170,7 @@ private object INITIALIZE_OnPush_1 ( object __EventInfo__ )
         { 
         Crestron.Logos.SplusObjects.SplusExecutionContext __SplusExecutionContext = SplusThreadStartCode( __SignalEventArgs__ );
         __SplusExecutionContext.SourceCodeLine = 59;
-        OBJ .Initialize ( (ushort)( COMMUNICATOR_INDEX  .Value), ( ENDPOINT__DOLLAR__ .ToString() ) ) ; 
+        OBJ .Initialize ( (ushort)( COMMUNICATOR_INDEX  .Value), ENDPOINT__DOLLAR__ .ToString() ) ; 
         __SplusExecutionContext.SourceCodeLine = 60;
         // The element type is read right after Initialize, so the sensor and control feedback
         // reflects the communicator and endpoint given at that time. It is not refreshed later
@@ -346,7 +344,7 @@ public override object FunctionMain (  object __obj__ )
     /// </summary>
     public override void LogosSplusInitialize()
     {
-        _SplusNVRAM = new UserModuleClass_LEA_POWERSOURCE_ENUM_VALUE_3_0.SplusNVRAM( this ) ;
+        _SplusNVRAM = new SplusNVRAM( this ) ;
         
         DEBUG_ENABLE  = new Crestron.Logos.SplusObjects.DigitalInput( DEBUG_ENABLE__DigitalInput__, this );
         m_DigitalInputList.Add( DEBUG_ENABLE__DigitalInput__, DEBUG_ENABLE );
