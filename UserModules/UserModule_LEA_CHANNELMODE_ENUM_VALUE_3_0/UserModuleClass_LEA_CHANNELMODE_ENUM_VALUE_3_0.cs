@@ -87,8 +87,6 @@ namespace UserModule_LEA_CHANNELMODE_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER (object __sender__, EventArgs E)
         {
-            RaltaTra.Simpl.LeaChannelModeEnumElement __obj0__;
-            __obj0__ = ((RaltaTra.Simpl.LeaChannelModeEnumElement)__sender__);
             try
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -105,8 +103,6 @@ namespace UserModule_LEA_CHANNELMODE_ENUM_VALUE_3_0
     /// </summary>
     public void VALUEUPDATEDHANDLER (object __sender__, EventArgs E)
     {
-        RaltaTra.Simpl.LeaChannelModeEnumElement __obj1__;
-        __obj1__ = ((RaltaTra.Simpl.LeaChannelModeEnumElement)__sender__);
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -189,13 +185,13 @@ object INITIALIZE_OnPush_1 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(__eventInfo__);
         // 64 characters holds the path with any ushort channel number; even 65535 gives a path
         // well under that length.
-        CrestronString VALUEID;
-        VALUEID  = new CrestronString( 64, this );
+        CrestronString PATH;
+        PATH  = new CrestronString( 64, this );
         __context__.SourceCodeLine = 59;
         // With CHANNEL_NUMBER = 3 this builds "/amp/channels/3/inputSelector/mode".
-        MakeString ( VALUEID , "/amp/channels/{0:d}/inputSelector/mode", (ushort)CHANNEL_NUMBER  .Value) ; 
+        MakeString ( PATH , "/amp/channels/{0:d}/inputSelector/mode", CHANNEL_NUMBER  .Value) ; 
         __context__.SourceCodeLine = 60;
-        OBJ.Initialize( (ushort)( COMMUNICATOR_INDEX  .Value ), VALUEID .ToString() ) ; 
+        OBJ.Initialize( (ushort)( COMMUNICATOR_INDEX  .Value ), PATH .ToString() ) ; 
         __context__.SourceCodeLine = 61;
         // Read right after Initialize, so the element type reflects the path just bound.
         SETELEMENTTYPE (  __context__ , (ushort)( OBJ.IsControlElement )) ; 
@@ -312,11 +308,11 @@ public override object FunctionMain (  object __obj__ )
             __context__.SourceCodeLine = 74;
             // Each += is done under the shared lock, so instances running FunctionMain at the same
             // time attach their handlers one after another.
-            try { g_criticalSection.Enter(); EventHandler __d0__ = new EventHandler( INITIALIZEDHANDLER ) ;
-            OBJ . Initialized += __d0__; } finally { g_criticalSection.Leave(); }; 
+            try { g_criticalSection.Enter();
+            OBJ . Initialized += new EventHandler( INITIALIZEDHANDLER ) ; } finally { g_criticalSection.Leave(); } 
             __context__.SourceCodeLine = 75;
-            try { g_criticalSection.Enter(); EventHandler __d1__ = new EventHandler( VALUEUPDATEDHANDLER ) ;
-            OBJ . ValueUpdated += __d1__; } finally { g_criticalSection.Leave(); }; 
+            try { g_criticalSection.Enter();
+            OBJ . ValueUpdated += new EventHandler( VALUEUPDATEDHANDLER ) ; } finally { g_criticalSection.Leave(); } 
             __context__.SourceCodeLine = 76;
             // Blocks here until the program's initialization is complete; input pushes are
             // expected only after this.
