@@ -21,13 +21,13 @@ namespace UserModule_TELRENO
             public void Close() { base.Close(); }
             
             public int Reset() 
-            { return (base.Reset() == true) ? 1 : 0; }
+            { return base.Reset() ? 1 : 0; }
             
             public int Set() 
-            { return (base.Set() == true) ? 1 : 0; }
+            { return base.Set() ? 1 : 0; }
             
             public int Wait( int timeOutInMs ) 
-            { return (base.Wait( timeOutInMs ) == true) ? 1 : 0; }
+            { return base.Wait( timeOutInMs ) ? 1 : 0; }
             
         } 
         
@@ -39,7 +39,7 @@ namespace UserModule_TELRENO
             public void ReleaseMutex() { base.ReleaseMutex(); }
             
             public int WaitForMutex() 
-            { return (base.WaitForMutex() == true) ? 1 : 0; }
+            { return base.WaitForMutex() ? 1 : 0; }
             
         } 
         private object ENABLED_OnChange_0 ( Object __EventInfo__ )
@@ -77,7 +77,7 @@ namespace UserModule_TELRENO
                 // Initialize runs once, after WaitForInitializationComplete, so the configured
                 // host and port are applied only at startup; changing them needs a program
                 // restart.
-                OBJ . Initialize (  HOSTNAME  .ToString() , (int)( PORT .Value )) ; 
+                OBJ . Initialize (  HOSTNAME  .ToString() , PORT .Value) ; 
                 __context__.SourceCodeLine = 28;
                 // Applies the input's current level after Initialize, because a change to ENABLED
                 // that arrives before FunctionMain has initialized OBJ is not replayed later.
@@ -141,7 +141,7 @@ namespace UserModule_TELRENO
         private Crestron.Logos.SplusObjects.StringParameter HOSTNAME;
         private Crestron.Logos.SplusObjects.DigitalInput ENABLED;
         private RaltaTra.Simpl.Diagnostics.LeaTcpDebugController OBJ;
-        private UserModuleClass_TELRENO.SplusNVRAM _SplusNVRAM = null;
+        private SplusNVRAM _SplusNVRAM = null;
         
     }
     
