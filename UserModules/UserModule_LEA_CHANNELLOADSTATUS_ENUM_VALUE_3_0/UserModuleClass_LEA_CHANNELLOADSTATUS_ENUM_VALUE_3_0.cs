@@ -208,18 +208,18 @@ object INITIALIZE_OnPush_1 ( Object __EventInfo__ )
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
-            CrestronString TEMP_STR;
-            TEMP_STR  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+            CrestronString PATH;
+            PATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
             
             __context__.SourceCodeLine = 73;
             // Builds the element path from the channel number and the load type parameter. For
             // example, channel 3 with load type "hf" gives "/amp/channels/3/hf/status". The buffer
             // holds 256 characters, so a longer load type would make the path longer than that.
-            MakeString ( TEMP_STR , "/amp/channels/{0:d}/{1}/status", (ushort)( CHANNEL_NUMBER  .Value), LOAD_TYPE__DOLLAR__ ) ; 
+            MakeString ( PATH , "/amp/channels/{0:d}/{1}/status", CHANNEL_NUMBER  .Value, LOAD_TYPE__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 74;
             // Initialize must run before Subscribe, GetValue or SetValue are useful, because it
             // gives the element its communicator index and path.
-            OBJ . Initialize (  (ushort) ( COMMUNICATOR_INDEX  .Value ) ,  TEMP_STR.ToString()  ) ; 
+            OBJ . Initialize (  (ushort) ( COMMUNICATOR_INDEX  .Value ) ,  PATH.ToString()  ) ; 
             __context__.SourceCodeLine = 75;
             // The element type is read right after Initialize. This way the sensor and control
             // feedbacks reflect the element as configured, and never a value from before
