@@ -52,11 +52,11 @@ namespace UserModule_LEA_DEBUG_CONTROLLER_3_0
     const uint ENABLE_EXCEPTION__DigitalInput__ = 5;
     
 	DigitalInput DEBUG_ENABLE;
-	DigitalInput ENABLE_NOTICE;
 	/// <summary>
 	/// ENABLE_NOTICE is registered as an input but is never read in GETDEBUGCONFIGURATION, so it
 	/// has no effect on the level.
 	/// </summary>
+	DigitalInput ENABLE_NOTICE;
 	DigitalInput ENABLE_INFO;
 	DigitalInput ENABLE_WARNING;
 	DigitalInput ENABLE_ERROR;
@@ -69,13 +69,13 @@ namespace UserModule_LEA_DEBUG_CONTROLLER_3_0
 	/// </summary>
 	private void GETDEBUGCONFIGURATION (  SplusExecutionContext __context__ ) 
         { 
-        ushort I = 0;
+        ushort LEVELS = 0;
         
         
         __context__.SourceCodeLine = 29;
         // The level must start at zero so that a category switched off since the last call drops
         // out of the mask.
-        I = (ushort) ( 0 ) ; 
+        LEVELS = (ushort) ( 0 ) ; 
         __context__.SourceCodeLine = 30;
         if ( Functions.TestForTrue  ( ( DEBUG_ENABLE  .Value)  ) ) 
             { 
@@ -87,21 +87,21 @@ namespace UserModule_LEA_DEBUG_CONTROLLER_3_0
             // selected, the level is 0 while logging stays enabled.
             if ( Functions.TestForTrue  ( ( ENABLE_INFO  .Value)  ) ) 
                 {__context__.SourceCodeLine = 32;
-                I = (ushort) ( (I | 1) ) ; }
+                LEVELS = (ushort) ( (LEVELS | 1) ) ; }
             __context__.SourceCodeLine = 33;
             if ( Functions.TestForTrue  ( ( ENABLE_WARNING  .Value)  ) ) 
                 {__context__.SourceCodeLine = 33;
-                I = (ushort) ( (I | 2) ) ; }
+                LEVELS = (ushort) ( (LEVELS | 2) ) ; }
             __context__.SourceCodeLine = 34;
             if ( Functions.TestForTrue  ( ( ENABLE_ERROR  .Value)  ) ) 
                 {__context__.SourceCodeLine = 34;
-                I = (ushort) ( (I | 4) ) ; }
+                LEVELS = (ushort) ( (LEVELS | 4) ) ; }
             __context__.SourceCodeLine = 35;
             if ( Functions.TestForTrue  ( ( ENABLE_EXCEPTION  .Value)  ) ) 
                 {__context__.SourceCodeLine = 35;
-                I = (ushort) ( (I | 8) ) ; }
+                LEVELS = (ushort) ( (LEVELS | 8) ) ; }
             __context__.SourceCodeLine = 36;
-            OBJ . DebugLoggingLevel = (ushort) ( I ) ; 
+            OBJ . DebugLoggingLevel = (ushort) ( LEVELS ) ; 
             } 
         
         else 
