@@ -61,7 +61,6 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER(object __sender__, System.EventArgs E)
         {
-            RaltaTra.Simpl.LeaEqBandTypeEnumElement SENDER = (RaltaTra.Simpl.LeaEqBandTypeEnumElement)__sender__;
             try
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -79,7 +78,6 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
         /// </summary>
         public void VALUEUPDATEDHANDLER(object __sender__, System.EventArgs E)
         {
-            RaltaTra.Simpl.LeaEqBandTypeEnumElement SENDER = (RaltaTra.Simpl.LeaEqBandTypeEnumElement)__sender__;
             try
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -100,7 +98,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 // The feedback outputs are all cleared above before one is raised here, so at most
                 // one band-type output is high at a time; values 0 to 4 match the SetValue codes
                 // sent by the five set handlers.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).Value == 0) ))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (OBJ.Value == 0) ))  ) ) 
                     {
                     __context__.SourceCodeLine = 56;
                     EQ_BAND_TYPE_PARAMETRIC_FB.Value = (ushort)(1);
@@ -109,7 +107,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 else 
                     { 
                     __context__.SourceCodeLine = 57;
-                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).Value == 1) ))  ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (OBJ.Value == 1) ))  ) ) 
                         {
                         __context__.SourceCodeLine = 58;
                         EQ_BAND_TYPE_LOWPASSSHELF6DBPEROCTIVE_FB.Value = (ushort)(1);
@@ -118,7 +116,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                     else 
                         { 
                         __context__.SourceCodeLine = 59;
-                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).Value == 2) ))  ) ) 
+                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (OBJ.Value == 2) ))  ) ) 
                             {
                             __context__.SourceCodeLine = 60;
                             EQ_BAND_TYPE_HIGHPASSSHELF6DBPEROCTIVE_FB.Value = (ushort)(1);
@@ -127,7 +125,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                         else 
                             { 
                             __context__.SourceCodeLine = 61;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).Value == 3) ))  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (OBJ.Value == 3) ))  ) ) 
                                 {
                                 __context__.SourceCodeLine = 62;
                                 EQ_BAND_TYPE_LOWPASSSHELF12DBPEROCTIVE_FB.Value = (ushort)(1);
@@ -138,7 +136,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                                 __context__.SourceCodeLine = 63;
                                 // A value of 4 is the last mapped code; any higher value falls
                                 // through every branch and leaves all feedback outputs at 0.
-                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).Value == 4) ))  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (OBJ.Value == 4) ))  ) ) 
                                     {
                                     __context__.SourceCodeLine = 64;
                                     EQ_BAND_TYPE_HIGHPASSSHELF12DBPEROCTIVE_FB.Value = (ushort)(1);
@@ -183,7 +181,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 73;
-            ((RaltaTra.Simpl.LeaModule)OBJ).DebugEnable = (ushort) ( DEBUG_ENABLE.Value ) ; 
+            OBJ.DebugEnable = (ushort) ( DEBUG_ENABLE.Value ) ; 
             
             
         }
@@ -206,20 +204,20 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
             
-            CrestronString STRINGKEY;
-            STRINGKEY  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this ) ;
+            CrestronString PATH;
+            PATH  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this ) ;
             
             
             __context__.SourceCodeLine = 78;
             // With channel 2 and output 3 this yields "/amp/channels/2/outputEqFilters/3/type";
             // the string holds up to 256 characters.
-            MakeString ( STRINGKEY , "/amp/channels/{0:d}/outputEqFilters/{1:d}/type", (uint)( CHANNEL_NUMBER.Value ), (uint)( OUTPUT_NUMBER.Value )) ; 
+            MakeString ( PATH , "/amp/channels/{0:d}/outputEqFilters/{1:d}/type", CHANNEL_NUMBER.Value, OUTPUT_NUMBER.Value) ; 
             __context__.SourceCodeLine = 79;
-            ((RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.EqBandType>>)OBJ).Initialize( (ushort)( COMMUNICATOR_INDEX.Value ), (string)STRINGKEY .ToString()) ; 
+            OBJ.Initialize( (ushort)( COMMUNICATOR_INDEX.Value ), PATH .ToString()) ; 
             __context__.SourceCodeLine = 80;
             // IsControlElement is read only after Initialize, since it depends on the path and
             // communicator just supplied.
-            SETELEMENTTYPE (  __context__ , (ushort)( ((RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.EqBandType>>)OBJ).IsControlElement )) ; 
+            SETELEMENTTYPE (  __context__ , (ushort)( OBJ.IsControlElement )) ; 
             
             
         }
@@ -242,7 +240,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 83;
-            ((RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.EqBandType>>)OBJ).Subscribe() ; 
+            OBJ.Subscribe() ; 
             
             
         }
@@ -262,7 +260,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 84;
-            ((RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.EqBandType>>)OBJ).Unsubscribe() ; 
+            OBJ.Unsubscribe() ; 
             
             
         }
@@ -286,7 +284,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 86;
-            ((RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.EqBandType>>)OBJ).GetValue() ; 
+            OBJ.GetValue() ; 
             
             
         }
@@ -311,7 +309,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 88;
-            ((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).SetValue( (ushort)( 0 )) ; 
+            OBJ.SetValue( (ushort)( 0 )) ; 
             
             
         }
@@ -331,7 +329,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 89;
-            ((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).SetValue( (ushort)( 1 )) ; 
+            OBJ.SetValue( (ushort)( 1 )) ; 
             
             
         }
@@ -351,7 +349,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 90;
-            ((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).SetValue( (ushort)( 2 )) ; 
+            OBJ.SetValue( (ushort)( 2 )) ; 
             
             
         }
@@ -371,7 +369,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 91;
-            ((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).SetValue( (ushort)( 3 )) ; 
+            OBJ.SetValue( (ushort)( 3 )) ; 
             
             
         }
@@ -391,7 +389,7 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
                 
             
             __context__.SourceCodeLine = 92;
-            ((RaltaTra.Simpl.LeaEnumElement<RaltaTra.Core.Enumeration.EqBandType>)OBJ).SetValue( (ushort)( 4 )) ; 
+            OBJ.SetValue( (ushort)( 4 )) ; 
             
             
         }
@@ -415,11 +413,11 @@ namespace UserModule_LEA_EQBANDTYPE_ENUM_VALUE_3_0
             __context__.SourceCodeLine = 96;
             // The critical section is static, so event hookups are serialised across every
             // instance of this module in the program.
-            try { g_criticalSection.Enter () ;((RaltaTra.Simpl.LeaModule)OBJ).Initialized += new EventHandler( INITIALIZEDHANDLER ) ; }
+            try { g_criticalSection.Enter () ;OBJ.Initialized += new EventHandler( INITIALIZEDHANDLER ) ; }
             finally { g_criticalSection.Leave () ;}
             
             __context__.SourceCodeLine = 97;
-            try { g_criticalSection.Enter () ;((RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.EqBandType>>)OBJ).ValueUpdated += new EventHandler( VALUEUPDATEDHANDLER ) ; }
+            try { g_criticalSection.Enter () ;OBJ.ValueUpdated += new EventHandler( VALUEUPDATEDHANDLER ) ; }
             finally { g_criticalSection.Leave () ;}
             
             __context__.SourceCodeLine = 98;
