@@ -63,7 +63,6 @@ namespace UserModule_LEA_FILTERTYPE_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER (object __sender__, EventArgs E)
         {
-        LeaFilterTypeEnumElement __element__ = (LeaFilterTypeEnumElement)__sender__;
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -83,7 +82,6 @@ namespace UserModule_LEA_FILTERTYPE_ENUM_VALUE_3_0
     /// </summary>
     public void VALUEUPDATEDHANDLER (object __sender__, EventArgs E)
         {
-        LeaFilterTypeEnumElement __element__ = (LeaFilterTypeEnumElement)__sender__;
         try
         {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -310,8 +308,8 @@ object INITIALIZE_OnPush_1 ( object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
         
-        CrestronString CONTROLSTRING;
-        CONTROLSTRING  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this ); 
+        CrestronString PATH;
+        PATH  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this ); 
         
         
         __context__.SourceCodeLine = 121;
@@ -319,12 +317,12 @@ object INITIALIZE_OnPush_1 ( object __EventInfo__ )
         // parameter. For example, channel 2 with the string "lowpass" gives
         // "/amp/channels/2/crossover/lowpass/type". The buffer holds 256 ASCII characters, so the
         // finished path has to fit in that length.
-        MakeString ( CONTROLSTRING , "/amp/channels/{0:d}/crossover/{1}/type", (int)CHANNEL_NUMBER  .Value, FILTER_TYPE__DOLLAR__ ) ; 
+        MakeString ( PATH , "/amp/channels/{0:d}/crossover/{1}/type", CHANNEL_NUMBER  .Value, FILTER_TYPE__DOLLAR__ ) ; 
         __context__.SourceCodeLine = 122;
         // The address must be complete before this call. The element receives the communicator
         // index together with the path, and INITIALIZED_FB is only raised later, when the element
         // fires its Initialized event.
-        OBJ.Initialize( (ushort)( COMMUNICATOR_INDEX  .Value ), CONTROLSTRING.ToString() ) ; 
+        OBJ.Initialize( (ushort)( COMMUNICATOR_INDEX  .Value ), PATH.ToString() ) ; 
         __context__.SourceCodeLine = 123;
         // Reads IsControlElement right after Initialize, so the control and sensor feedback
         // reflect what the element reports once it is initialized. A push of INITIALIZE repeats
@@ -673,14 +671,14 @@ public override object FunctionMain (  object __obj__ )
             // so it serializes these attachments across every instance of this module in the
             // program.
             g_criticalSection.Enter();
-            ((RaltaTra.Simpl.LeaModule)OBJ).Initialized  += new EventHandler ( INITIALIZEDHANDLER ) ; 
+            OBJ.Initialized  += new EventHandler ( INITIALIZEDHANDLER ) ; 
         }
         finally { g_criticalSection.Leave(); }
         __context__.SourceCodeLine = 147;
         try
         {
             g_criticalSection.Enter();
-            ((RaltaTra.Simpl.LeaElementModule<RaltaTra.Core.Elements.Types.EnumElement<RaltaTra.Core.Enumeration.FilterType>>)OBJ).ValueUpdated  += new EventHandler ( VALUEUPDATEDHANDLER ) ; 
+            OBJ.ValueUpdated  += new EventHandler ( VALUEUPDATEDHANDLER ) ; 
         }
         finally { g_criticalSection.Leave(); }
         __context__.SourceCodeLine = 148;
