@@ -47,7 +47,6 @@ namespace UserModule_LEA_FLOAT_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER ( object __sender__ , EventArgs E )
         {
-            RaltaTra.Simpl.LeaFloatElement __InvokeObject__ = (RaltaTra.Simpl.LeaFloatElement)__sender__;
             try
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -71,7 +70,6 @@ namespace UserModule_LEA_FLOAT_VALUE_3_0
         /// </summary>
         public void VALUEUPDATEDHANDLER ( object __sender__ , EventArgs E )
         {
-            RaltaTra.Simpl.LeaFloatElement __InvokeObject__ = (RaltaTra.Simpl.LeaFloatElement)__sender__;
             try
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -137,7 +135,7 @@ namespace UserModule_LEA_FLOAT_VALUE_3_0
             __context__.SourceCodeLine = 50;
             // The communicator index and endpoint come from module parameters, so they are fixed
             // for the life of the program and cannot change at run time.
-            OBJ . Initialize (  (ushort) ( COMMUNICATOR_INDEX  .Value ) , ((object)(ENDPOINT__DOLLAR__)).ToString() ) ; 
+            OBJ . Initialize (  (ushort) ( COMMUNICATOR_INDEX  .Value ) , ENDPOINT__DOLLAR__ .ToString() ) ; 
             __context__.SourceCodeLine = 51;
             // Runs only after Initialize returns, so the type outputs reflect whatever
             // IsControlElement reports at that moment; pressing INTIALIZE again recomputes them.
