@@ -61,11 +61,6 @@ namespace UserModule_LEA_MAIN_CONTROLLER_3_0
         RaltaTra.Simpl.LeaMainController OBJ;
         public void CONNECTIONCHANGEDHANDLER (object __sender__, RaltaTra.Simpl.SimplConnectionEventArgs E)
         {
-            RaltaTra.Simpl.LeaMainController tLeaMainController;
-            // The sender is cast to the controller type without a check, so only a
-            // LeaMainController may raise this event; another sender would throw an
-            // InvalidCastException here.
-            tLeaMainController = (RaltaTra.Simpl.LeaMainController)__sender__;
             try
             {
                 // The event arrives on a thread the S+ runtime did not start, so it must be
@@ -94,13 +89,13 @@ namespace UserModule_LEA_MAIN_CONTROLLER_3_0
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( HOSTNAME__DOLLAR__ == "" ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 34;
-                    OBJ . Initialize ( (ushort)( COMMUNICATOR_INDEX .Value ), (string)( HOSTNAME .ToString() ) ) ; 
+                    OBJ . Initialize ( (ushort)( COMMUNICATOR_INDEX .Value ), HOSTNAME .ToString() ) ; 
                     } 
                 
                 else 
                     { 
                     __context__.SourceCodeLine = 36;
-                    OBJ . Initialize ( (ushort)( COMMUNICATOR_INDEX .Value ), (string)( HOSTNAME__DOLLAR__ .ToString() ) ) ; 
+                    OBJ . Initialize ( (ushort)( COMMUNICATOR_INDEX .Value ), HOSTNAME__DOLLAR__ .ToString() ) ; 
                     } 
                 
                 
