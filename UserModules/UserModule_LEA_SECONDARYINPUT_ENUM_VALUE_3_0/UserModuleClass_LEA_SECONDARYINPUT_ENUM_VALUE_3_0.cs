@@ -158,9 +158,6 @@ namespace UserModule_LEA_SECONDARYINPUT_ENUM_VALUE_3_0
         /// </summary>
         public void INITIALIZEDHANDLER( Object __sender__ , EventArgs E )
         {
-            // SENDER is cast from the event source but never used. The cast would throw if the
-            // sender were not a LeaSecondaryInputEnumElement.
-            LeaSecondaryInputEnumElement SENDER = (LeaSecondaryInputEnumElement)__sender__;
             try
             {
             var __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -179,7 +176,6 @@ namespace UserModule_LEA_SECONDARYINPUT_ENUM_VALUE_3_0
     /// </summary>
     public void VALUEUPDATEDHANDLER( Object __sender__ , EventArgs E )
     {
-        LeaSecondaryInputEnumElement SENDER = (LeaSecondaryInputEnumElement)__sender__;
         try
         {
         var __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -571,15 +567,15 @@ object INITIALIZE_OnPush_1 ( Object __EventInfo__ )
     try
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
-        CrestronString @PATH;
+        CrestronString PATH;
         // The string is allocated with a 256-character capacity. The path template plus a ushort
         // rendered by {0:d} (at most 5 digits) stays well under that limit.
-        @PATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        PATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         __context__.SourceCodeLine = 198;
-        MakeString ( @PATH , "/amp/channels/{0:d}/inputSelector/secondary", INPUT_NUMBER  .Value) ; 
+        MakeString ( PATH , "/amp/channels/{0:d}/inputSelector/secondary", INPUT_NUMBER  .Value) ; 
         __context__.SourceCodeLine = 199;
-        OBJ.Initialize( COMMUNICATOR_INDEX  .Value ,  @PATH .ToString() ) ; 
+        OBJ.Initialize( COMMUNICATOR_INDEX  .Value ,  PATH .ToString() ) ; 
         __context__.SourceCodeLine = 200;
         // This step must come after Initialize, because IsControlElement is read from OBJ only
         // once Initialize has been called on it. Moving it earlier would publish the element type
