@@ -3,7 +3,6 @@ using System.Linq;
 using Crestron.SimplSharp;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
-using UserModule_LEA_CONNECTIONTYPE_ENUM_VALUE_3_0;
 using RaltaTra.Simpl;
 
 namespace UserModule_LEA_CONNECTIONTYPE_ENUM_VALUE_3_0
@@ -51,7 +50,6 @@ namespace UserModule_LEA_CONNECTIONTYPE_ENUM_VALUE_3_0
         SplusNVRAM _SplusNVRAM;
 
         #region CONSTRUCTORS
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Portability", "CA1903:UseOnlyApiFromTargetedFramework", MessageId = "System.Threading.SemaphoreSlim.#ctor(System.Int32)", Justification = "This is coming from the SIMPL#Pro compiler")]
         public UserModuleClass_LEA_CONNECTIONTYPE_ENUM_VALUE_3_0(string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType) : base(InstanceName, ReferenceID, nEncodingType) { }
         #endregion
         #region METHODS
