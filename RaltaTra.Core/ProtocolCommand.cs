@@ -18,7 +18,7 @@ namespace RaltaTra.Core
         [EnumValue("SET")]
         Set,
         /// <summary>
-        /// Subscribes to the endpoint to recieve updates.
+        /// Subscribes to the endpoint to receive updates.
         /// </summary>
         [EnumValue("SUBSCRIBE")]
         Subscribe,

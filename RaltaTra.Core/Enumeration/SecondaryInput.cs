@@ -60,25 +60,4 @@ namespace RaltaTra.Core.Enumeration
 		[EnumValue("Dante 7+8")]
 		Dante7And8 = 24
 	}
-
-	/// <summary>
-	/// Numeric values are explicit; keep them stable when adding levels.
-	/// </summary>
-	public enum Sensitivity
-	{
-		[EnumValue("26dB")]
-		Sensitivity26dB = 0,
-		[EnumValue("34dB")]
-		Sensitivity34dB = 1
-	}
-
-	public enum SignalGeneratorType
-	{
-		[EnumValue("Pink Noise")]
-		PinkNoise = 0,
-		[EnumValue("White Noise")]
-		WhiteNoise = 1,
-		[EnumValue("Tone")]
-		Tone = 2
-	}
 }
