@@ -26,7 +26,7 @@ namespace RaltaTra.Simpl
         throw new ArgumentException("Type parameter must be an enum type.");
       }
 
-      var enumValue = (Enum)(object)Enum.ToObject(typeof (TEnum), value);
+      var enumValue = (Enum)Enum.ToObject(typeof (TEnum), value);
       // Rejects numbers with no named member, so an out-of-range value from the program becomes an
       // exception rather than an unnamed enum value.
       if (!Enum.IsDefined(typeof (TEnum), enumValue))

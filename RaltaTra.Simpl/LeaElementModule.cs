@@ -43,7 +43,7 @@ namespace RaltaTra.Simpl
 
       var apiClient = ApiClientManager.GetClient(index);
       // Resubscribes on each reconnect so updates keep arriving after the connection drops.
-      apiClient.ConnectionChanged += (e, args) =>
+      apiClient.ConnectionChanged += (sender, args) =>
       {
         if (args.IsConnected)
         {
@@ -53,7 +53,7 @@ namespace RaltaTra.Simpl
 
       var element = ElementFactory.CreateFromEndpoint<TElement>(apiClient, endpoint);
 
-      element.Value.Updated += (e, args) =>
+      element.Value.Updated += (sender, args) =>
       {
         OnValueUpdated();                
       };

@@ -32,9 +32,9 @@ namespace RaltaTra.Simpl
         {
             var value = Element.ValueAs<FloatValue>().Value;
             // Span of the range. If Min equals Max this is zero and the scaled value is undefined.
-            var max = Math.Abs(Max - Min);
+            var span = Math.Abs(Max - Min);
             // For example, Min -80, Max 20 and value -30 give 50 * 65535 / 100 = 32767.
-            return (ushort)(Math.Abs(value - Min) * ushort.MaxValue / max);
+            return (ushort)(Math.Abs(value - Min) * ushort.MaxValue / span);
         }
     }
 

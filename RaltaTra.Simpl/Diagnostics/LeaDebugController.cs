@@ -2,7 +2,6 @@ using Crestron.SimplSharp;
 using Crestron.SimplSharp.Reflection;
 
 using RaltaTra.Common.Diagnostics;
-using RaltaTra.Simpl.Diagnostics;
 
 namespace RaltaTra.Simpl.Diagnostics
 {
