@@ -74,9 +74,8 @@ namespace UserModule_LEA_FLOAT_VALUE_3_0
             {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 __context__.SourceCodeLine = 36;
-                // The ushort cast drops any fractional part of the element's value, so VALUE_FB
-                // carries only the whole-number part while VALUE_FB$ carries the element's own
-                // text form.
+                // OBJ.Value is the element's value scaled onto 0 to 65535 across its range, while
+                // VALUE_FB$ carries the element's own text form with its unit.
                 VALUE_FB  .Value = (ushort) ( OBJ.Value ) ; 
                 __context__.SourceCodeLine = 37;
                 VALUE_FB__DOLLAR__  .UpdateValue ( OBJ . ValueText  ) ; 
